@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Configuration;
 
 namespace TelvoRo
 {
@@ -115,7 +116,7 @@ namespace TelvoRo
 
 
                 SqlConnection conn = new SqlConnection();
-                conn.ConnectionString = @"Data Source=dbhost.example\SQLEXPRESS01;Initial Catalog=MidaVo;Integrated Security=True";
+                conn.ConnectionString = ConfigurationManager.ConnectionStrings["MidaVo"].ConnectionString;
                 SqlCommand cmd = new SqlCommand("Select ID,username from Rentees where ID=@id and username =@username", conn);
                 cmd.Parameters.AddWithValue("@id", txtUserid.Text);
                 cmd.Parameters.AddWithValue("@username", txtusername.Text);
@@ -131,7 +132,7 @@ namespace TelvoRo
                 // rental is not saved and staff see the mismatch message.
                 if (dt.Rows.Count > 0 )
                 {
-                    String connectionString = @"Data Source=dbhost.example\SQLEXPRESS01;Initial Catalog=MidaVo;Integrated Security=True";
+                    String connectionString = ConfigurationManager.ConnectionStrings["MidaVo"].ConnectionString;
                     SqlConnection myConnection = new SqlConnection(connectionString);
                     myConnection.Open();
 
