@@ -190,7 +190,7 @@ class Session(TcpClient client, string connectionString)
                 for (; reader.Read(); rows++)
                 {
                     results.Write((byte)0xD1);
-                    for (int i = 0; i < types.Length; i++) WriteValue(results, types[i], reader.IsDBNull(i) ? null : reader.GetValue(i), reader, i);
+                    for (int i = 0; i < types.Length; i++) WriteValue(results, types[i], reader, i);
                 }
                 Done(results, done, 0x11, 0xC1, rows);
             } while (reader.NextResult());
@@ -215,8 +215,9 @@ class Session(TcpClient client, string connectionString)
         }
     }
 
-    static void WriteValue(BinaryWriter w, string type, object value, SqliteDataReader reader, int i)
+    static void WriteValue(BinaryWriter w, string type, SqliteDataReader reader, int i)
     {
+        object value = reader.IsDBNull(i) ? null : reader.GetValue(i);
         if (type.Contains("INT"))
         {
             w.Write((byte)(value == null ? 0 : 4));
