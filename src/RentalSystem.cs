@@ -128,6 +128,7 @@ namespace TelvoRo
                 da.Fill(dt);
                 conn.Open();
                 int res = cmd.ExecuteNonQuery();
+                conn.Close();
                 // A match on both ID and username is the only gate for the insert; with no row the
                 // rental is not saved and staff see the mismatch message.
                 if (dt.Rows.Count > 0 )
@@ -144,18 +145,23 @@ namespace TelvoRo
                      " values(@id,@username,@title,@date)";
 
                     myCommand = new SqlCommand(cmdText, myConnection);
-                    adapter.InsertCommand = new SqlCommand(cmdText, myConnection);
-                    adapter.InsertCommand.Parameters.AddWithValue("@id", txtUserid.Text);
-                    adapter.InsertCommand.Parameters.AddWithValue("@username", txtusername.Text);
-                    adapter.InsertCommand.Parameters.AddWithValue("@title", cboxbook.Text);
-                    // The picker's display text is parsed back to a DateTime with the current
-                    // culture, so the saved value has no time part only if the picker shows a
-                    // date-only format.
-                    adapter.InsertCommand.Parameters.AddWithValue("@date", Convert.ToDateTime(date.Text));
-                    adapter.InsertCommand.ExecuteNonQuery();
-
-                    myCommand.Dispose();
-                    myConnection.Close();
+                    try
+                    {
+                        adapter.InsertCommand = new SqlCommand(cmdText, myConnection);
+                        adapter.InsertCommand.Parameters.AddWithValue("@id", txtUserid.Text);
+                        adapter.InsertCommand.Parameters.AddWithValue("@username", txtusername.Text);
+                        adapter.InsertCommand.Parameters.AddWithValue("@title", cboxbook.Text);
+                        // The picker's display text is parsed back to a DateTime with the current
+                        // culture, so the saved value has no time part only if the picker shows a
+                        // date-only format.
+                        adapter.InsertCommand.Parameters.AddWithValue("@date", Convert.ToDateTime(date.Text));
+                        adapter.InsertCommand.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        myCommand.Dispose();
+                        myConnection.Close();
+                    }
                     MessageBox.Show("Book Rented!");
                 }
                 else {
