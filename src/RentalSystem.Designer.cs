@@ -88,7 +88,7 @@ namespace TelvoRo
             this.lblRentalsystem.Size = new System.Drawing.Size(402, 44);
             this.lblRentalsystem.TabIndex = 1;
             this.lblRentalsystem.Text = "TELVORO SYSTEM";
-            this.lblRentalsystem.Click += new System.EventHandler(this.lblAddItem_Click);
+            this.lblRentalsystem.Click += new System.EventHandler(this.lblRentalsystem_Click);
             // 
             // rentalInfogroupBox
             // 
@@ -174,7 +174,7 @@ namespace TelvoRo
             this.btnaddrentee.TabIndex = 38;
             this.btnaddrentee.Text = "Add Rentee";
             this.btnaddrentee.UseVisualStyleBackColor = false;
-            this.btnaddrentee.Click += new System.EventHandler(this.button1_Click);
+            this.btnaddrentee.Click += new System.EventHandler(this.btnaddrentee_Click);
             // 
             // btncancel
             // 
@@ -250,7 +250,7 @@ namespace TelvoRo
             this.cboxbook.Size = new System.Drawing.Size(168, 21);
             this.cboxbook.TabIndex = 31;
             this.cboxbook.ValueMember = "Title";
-            this.cboxbook.SelectedIndexChanged += new System.EventHandler(this.comboequipmenttype_SelectedIndexChanged);
+            this.cboxbook.SelectedIndexChanged += new System.EventHandler(this.cboxbook_SelectedIndexChanged);
             // 
             // tblBookinfoBindingSource
             // 

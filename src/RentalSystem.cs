@@ -15,7 +15,7 @@ namespace TelvoRo
             InitializeComponent();
         }
 
-        private void lblAddItem_Click(object sender, EventArgs e)
+        private void lblRentalsystem_Click(object sender, EventArgs e)
         {
 
         }
@@ -60,12 +60,12 @@ namespace TelvoRo
 
         }
 
-        private void comboequipmenttype_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboxbook_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnaddrentee_Click(object sender, EventArgs e)
         {
             this.Hide();
             Rentees A = new Rentees();
