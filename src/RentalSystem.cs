@@ -127,7 +127,7 @@ namespace TelvoRo
                 // check does not depend on the Open call below.
                 da.Fill(dt);
                 conn.Open();
-                int res = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
                 // A match on both ID and username is the only gate for the insert; with no row the
                 // rental is not saved and staff see the mismatch message.
